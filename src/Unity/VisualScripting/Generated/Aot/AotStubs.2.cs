@@ -8,7 +8,7 @@ using UnityEngine.Scripting;
 /// references that keep the operators and invokers in the build.
 /// </summary>
 [Preserve]
-public class AotStubs
+public partial class AotStubs
 {
 		/// <summary>
 		/// Each stub is named after one sample script, but its body binds only UnityEngine.Object's

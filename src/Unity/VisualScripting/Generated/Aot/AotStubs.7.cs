@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// the stripped player.
     /// </summary>
     [global::UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The component named here gets its bool conversion from UnityEngine.Object, so the stub

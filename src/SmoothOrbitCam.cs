@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class SmoothOrbitCam : MonoBehaviour
+{
+    public float distance;
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace TMPro.Examples
+{
+    public class Benchmark02 : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace TMPro
+{
+    public class TMP_TextEventHandler : MonoBehaviour
+    {
+    }
+}
