@@ -20,7 +20,7 @@ public class ValidatorTests
     }
 
     [Fact]
-    public void DigitValidatorAppendsAtTheEndWhateverTheCaret()
+    public void DigitValidatorAppendsAtTheEndAndMovesTheCaretThere()
     {
         var text = "12";
         var caret = 0;
@@ -28,6 +28,7 @@ public class ValidatorTests
         new TMP_DigitValidator().Validate(ref text, ref caret, '3');
 
         Assert.Equal("123", text);
+        Assert.Equal(3, caret);
     }
 
     [Fact]

@@ -13,7 +13,7 @@ namespace TMPro
             if (ch >= '0' && ch <= '9')
             {
                 text += ch;
-                pos += 1;
+                pos = text.Length;
                 return ch;
             }
 
