@@ -1,7 +1,6 @@
 // A stand-in for Unity's API (the UnityEngine namespaces), not the engine: it holds only the
 // members that the scripts in src/ use, so that they build and run outside the editor.
 using System;
-using System.Collections.Generic;
 
 namespace UnityEngine
 {
@@ -58,14 +57,12 @@ namespace UnityEngine
         public Material material { get; set; }
     }
 
+    // The stand-in renders nothing, so nothing reads a material's properties once set.
     public class Material : Object
     {
-        readonly Dictionary<string, Vector4> vectors = new Dictionary<string, Vector4>();
-        readonly Dictionary<string, float> floats = new Dictionary<string, float>();
+        public void SetVector(string name, Vector4 value) { }
 
-        public void SetVector(string name, Vector4 value) => vectors[name] = value;
-
-        public void SetFloat(string name, float value) => floats[name] = value;
+        public void SetFloat(string name, float value) { }
     }
 
     public struct Vector3
