@@ -22,18 +22,18 @@ namespace Unity.VisualScripting.Generated.Aot
             // Casting to bool goes through UnityEngine.Object's implicit operator. That operator
             // reports false for null and also for a destroyed object. The local only exists so the
             // call is emitted into the compiled code.
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
             // Naming this closed generic invoker type gives the ahead-of-time compiler a concrete
             // instantiation to generate code for. The constructor argument is default because only
             // the type reference matters to the compiler.
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
             // Referencing the overload that takes the operand keeps it, with the argument types a
             // one-operand graph call uses.
-            Find0.Invoke(default, value);
+            invoker.Invoke(default, value);
             // The one-argument overload is referenced separately so it is kept as well. Both calls
             // must stay even though their results are thrown away.
-            Find0.Invoke(default);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -49,15 +49,15 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             // This is UnityEngine.Object's overloaded ==, not reference equality. Two null
             // operands give true, and a destroyed object also compares equal to null.
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
             // Equality and inequality name the same two-operand invoker type. Each stub repeats it
             // so the type is still referenced if any other stub is deleted.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
             // The call passes both operands so the overload with that arity is kept for
             // two-operand graph calls.
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -70,11 +70,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             // The overloaded != is the negation of ==, so two null operands give false here.
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -84,11 +84,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Cinemachine3rdPersonAim_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -100,11 +100,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -116,11 +116,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -131,11 +131,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineBlendListCamera_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -147,11 +147,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -163,11 +163,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -177,11 +177,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineBrain_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -192,11 +192,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -207,11 +207,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -221,11 +221,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineClearShot_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -236,11 +236,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -251,11 +251,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -265,11 +265,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineCollider_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -280,11 +280,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -295,11 +295,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -310,11 +310,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineConfiner_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -325,11 +325,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -340,11 +340,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -354,11 +354,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineConfiner2D_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -369,11 +369,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -384,11 +384,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -398,11 +398,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineDollyCart_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -413,11 +413,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -428,11 +428,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -442,11 +442,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineExternalCamera_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -457,11 +457,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -472,11 +472,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -486,11 +486,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineFollowZoom_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -501,11 +501,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -516,11 +516,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -530,11 +530,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineFreeLook_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -545,11 +545,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -560,11 +560,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -574,11 +574,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineMixingCamera_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -589,11 +589,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -604,11 +604,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -618,11 +618,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachinePath_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -633,11 +633,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -648,11 +648,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -662,11 +662,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachinePipeline_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -677,11 +677,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -692,11 +692,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -706,11 +706,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachinePixelPerfect_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -721,11 +721,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -736,11 +736,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -750,11 +750,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineSmoothPath_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -765,11 +765,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -780,11 +780,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -794,11 +794,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineStateDrivenCamera_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -809,11 +809,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -824,11 +824,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -838,11 +838,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineStoryboard_op_Implicit()
         {
             UnityEngine.Object value = default;
-            System.Boolean _0_RouteType_ = (System.Boolean)(value);
+            System.Boolean result = (System.Boolean)(value);
 
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, value);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -853,11 +853,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left == right);
+            bool result = (left == right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -868,11 +868,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
-            bool _0_RouteType_ = (left != right);
+            bool result = (left != right);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Find0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            Find0.Invoke(default, left, right);
-            Find0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
     }
 
