@@ -30,9 +30,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // and leaves the one graphs use uncovered. A null constructor argument is enough here,
             // because what the build must see is the closed generic type and its members.
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            // The casts keep each argument's static type equal to the generic parameters, so the
-            // call binds to the overload that takes typed arguments.
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            // Each argument's static type already equals its generic parameter, so the call binds
+            // to the overload that takes typed arguments.
+            _staticFunc_3.Invoke(null, _0, _1);
             // This second call references the other Invoke overload on the same instantiation.
             // Both calls are kept so that neither overload is left out for this signature.
             _staticFunc_3.Invoke(null);
@@ -50,9 +50,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // One UnityEngine.Object operand and a bool result, matching the conversion operator
             // rather than the two-operand comparisons.
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            // The cast keeps the single argument typed as the generic parameter, for the same
-            // overload binding as in the comparison stubs.
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            // The single argument is typed as the generic parameter, for the same overload binding
+            // as in the comparison stubs.
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -65,7 +65,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // test. Two null defaults compare equal, so the result here is true.
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // from it, so it needs its own reference. Two nulls give false.
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _0 = default;
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -110,7 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -120,7 +120,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _0 = default;
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -142,7 +142,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -152,7 +152,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _0 = default;
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -163,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -174,7 +174,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _0 = default;
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -195,7 +195,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _0 = default;
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -232,7 +232,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -243,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -253,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _0 = default;
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -264,7 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -275,7 +275,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _0 = default;
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _0 = default;
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -332,7 +332,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -361,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // testing it against null with is would bypass Unity's operator.
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object rather than as the component type.
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -398,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Either way, a graph branching on it takes the false path.
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -411,7 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // member is referenced either way.
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -422,7 +422,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -434,7 +434,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // an AOT build even though it still works in the editor.
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -447,7 +447,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // and discarded; only the references to the operators matter.
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -458,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -471,7 +471,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // invoker. Keep this arity when copying a stub, or the preserved type will not match
             // the conversion's signature.
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -484,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Reusing the same closed generic type across many stubs is intended. Each stub
             // repeats it so that every listed type carries its own complete set of references.
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -495,7 +495,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -505,7 +505,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _0 = default;
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -516,7 +516,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -527,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -537,7 +537,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _0 = default;
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -548,7 +548,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -559,7 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -569,7 +569,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _0 = default;
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -591,7 +591,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -601,7 +601,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _0 = default;
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -612,7 +612,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -623,7 +623,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -633,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _0 = default;
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -644,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -655,7 +655,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 != _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
@@ -670,7 +670,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _0 = default;
             var _1 = (bool)_0;
             var _staticFunc_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _staticFunc_2.Invoke(null, (UnityEngine.Object)_0);
+            _staticFunc_2.Invoke(null, _0);
             _staticFunc_2.Invoke(null);
             return;
         }
@@ -681,7 +681,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object _1 = default;
             var _2 = _0 == _1;
             var _staticFunc_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _staticFunc_3.Invoke(null, (UnityEngine.Object)_0, (UnityEngine.Object)_1);
+            _staticFunc_3.Invoke(null, _0, _1);
             _staticFunc_3.Invoke(null);
             return;
         }
